@@ -24,6 +24,7 @@ namespace MELSALIO.FXM.Interop.Interfaces
 		/// XmlSerializer writes isCommunicating only when this flag is true and sets it when the
 		/// attribute is read; it is not emitted itself.
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
 		public bool IsCommunicatingSpecified { get; set; }
 
 		[System.Xml.Serialization.XmlAttribute(AttributeName = "isPrivateDialogEnabled")]
@@ -32,6 +33,7 @@ namespace MELSALIO.FXM.Interop.Interfaces
 		/// Same pattern: leave false to omit isPrivateDialogEnabled from the XML, since a bool
 		/// cannot be null.
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
 		public bool IsPrivateDialogEnabledSpecified { get; set; }
 
 		[System.Xml.Serialization.XmlAttribute(AttributeName = "modifiedInDevice")]

@@ -1,0 +1,6 @@
+namespace MELSALIO.FXM.CipDatatypes
+{
+	public class FxmAssemblyMemberDefinition
+	{
+	}
+}
