@@ -6,6 +6,6 @@ namespace MELSALIO.FXM.Interop.Interfaces
 		/// Checks a modification given as XML without applying it.
 		/// </summary>
 		bool ValidateModification(string xmlModification);
-		bool ApplyModification(string xmllModification);
+		bool ApplyModification(string xmlModification);
 	}
 }
